@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+namespace OstToMBoxConversion
+{
+    /// <summary>
+    /// The main screen: a toolbar panel at the top, with the grey dividers and rules of StaticExtensionClass.
+    /// </summary>
+    public class MainForm : Form
+    {
+        internal Panel ToolbarPanel = new Panel();
+
+        public MainForm()
+        {
+            Text = Application.ProductName;
+            Width = 800;
+            Height = 500;
+
+            ToolbarPanel.Dock = DockStyle.Top;
+            ToolbarPanel.Height = 80;
+            StaticExtensionClass.DrawBorderOnFocused(ToolbarPanel);
+
+            Controls.Add(ToolbarPanel);
+        }
+    }
+}
