@@ -19,6 +19,19 @@ namespace OstToMBoxConversion
             ToolbarPanel.Height = 80;
             StaticExtensionClass.DrawBorderOnFocused(ToolbarPanel);
 
+            // Inside the first group, left of the divider at x=140.
+            Button aboutButton = new Button();
+            aboutButton.Text = "About";
+            aboutButton.SetBounds(20, 25, 100, 30);
+            aboutButton.Click += delegate
+            {
+                using (AboutForm about = new AboutForm())
+                {
+                    about.ShowDialog(this);
+                }
+            };
+            ToolbarPanel.Controls.Add(aboutButton);
+
             Controls.Add(ToolbarPanel);
         }
     }

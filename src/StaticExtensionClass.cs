@@ -112,8 +112,7 @@ namespace OstToMBoxConversion
 
                 Pen myPen = new Pen(myBrush, 1);
 
-                // This first line slants from x=80 to x=85, unlike the other vertical separators.
-                graph.DrawLine(myPen, 80, 15, 85, 60);
+                graph.DrawLine(myPen, 80, 15, 80, 60);
                 graph.DrawLine(myPen, 181, 15, 181, 60);
                 graph.DrawLine(myPen, 278, 15, 278, 60);
                 

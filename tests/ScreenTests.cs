@@ -35,6 +35,22 @@ namespace OstToMBoxConversion
         }
 
         [Fact]
+        public void AboutToolbarShowsUprightDividersAndRules()
+        {
+            using (AboutForm form = new AboutForm())
+            using (Bitmap bitmap = Render(form.ToolbarPanel))
+            {
+                foreach (int x in new[] { 80, 181, 278 })
+                {
+                    Assert.True(IsGrey(bitmap, x, 16), "top of divider at x=" + x);
+                    Assert.True(IsGrey(bitmap, x, 59), "bottom of divider at x=" + x);
+                }
+                Assert.True(IsGrey(bitmap, 400, 5));
+                Assert.True(IsGrey(bitmap, 400, 70));
+            }
+        }
+
+        [Fact]
         public void HelpersIgnoreANullControl()
         {
             StaticExtensionClass.DrawBorderOnFocused(null);
