@@ -65,6 +65,9 @@ namespace OstToMBoxConversion
                 graph.DrawLine(myPen, 0, 5, 1350, 5);
                 graph.DrawLine(myPen, 0, 70, 1350, 70);                
 
+                myPen.Dispose();
+                myBrush.Dispose();
+
             }
             catch
             {
@@ -118,6 +121,9 @@ namespace OstToMBoxConversion
                 
                 graph.DrawLine(myPen, 0, 5, 1350, 5);
                 graph.DrawLine(myPen, 0, 70, 1350, 70);
+
+                myPen.Dispose();
+                myBrush.Dispose();
 
             }
             catch
