@@ -43,11 +43,7 @@ namespace OstToMBoxConversion
             try
             {
 
-                Control msg = (Control)sender;
-
                 Graphics graph = e.Graphics;
-
-                RectangleF Rect = e.Graphics.ClipBounds;
 
                 SolidBrush myBrush = new SolidBrush(Color.DimGray);
 
@@ -104,11 +100,7 @@ namespace OstToMBoxConversion
             try
             {
 
-                Control msg = (Control)sender;
-
                 Graphics graph = e.Graphics;
-
-                RectangleF Rect = e.Graphics.ClipBounds;
 
                 SolidBrush myBrush = new SolidBrush(Color.DimGray);
 
