@@ -26,9 +26,6 @@ namespace OstToMBoxConversion
             catch
             {
             }
-            finally
-            {
-            }
 
 
         }
@@ -67,9 +64,6 @@ namespace OstToMBoxConversion
             catch
             {
             }
-            finally
-            {
-            }
 
         }
 
@@ -85,9 +79,6 @@ namespace OstToMBoxConversion
 
             }
             catch
-            {
-            }
-            finally
             {
             }
 
@@ -118,9 +109,6 @@ namespace OstToMBoxConversion
 
             }
             catch
-            {
-            }
-            finally
             {
             }
 
